@@ -1073,15 +1073,15 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Loads by the key already held in the bound SDT. Unlike LoadKey, it clears the caller's
-      /// message list before swapping in the local one.
+      /// Loads by the key already held in the bound SDT. Like LoadKey, it clears the local message
+      /// list after swapping it in, so only this load's messages remain.
       /// </summary>
       public void Load( )
       {
          AnyError = 0;
-         context.GX_msglist.removeAllItems();
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
+         context.GX_msglist.removeAllItems();
          RowToVars93( bcTiposOTDestinos, 0) ;
          ScanKeyStart1593( ) ;
          if ( RcdFound93 == 0 )
