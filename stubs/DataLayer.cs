@@ -211,19 +211,12 @@ namespace GeneXus.Data.NTier {
       }
 
       /// <summary>
-      /// A date stored as yyyy-MM-dd text. NULL reads as DateTime.MinValue.
+      /// A DATE column, which Mono.Data.Sqlite reads from its yyyy-MM-dd text. NULL reads as
+      /// DateTime.MinValue.
       /// </summary>
       public DateTime getGXDate( int column )
       {
-         if ( wasNull(column) )
-         {
-            return DateTime.MinValue ;
-         }
-         if ( value(column) is DateTime )
-         {
-            return ((DateTime)value(column)).Date ;
-         }
-         return DateTime.ParseExact((string)value(column), "yyyy-MM-dd", CultureInfo.InvariantCulture) ;
+         return wasNull(column) ? DateTime.MinValue : ((DateTime)value(column)).Date ;
       }
 
       public bool wasNull( int column )
