@@ -79,15 +79,11 @@ namespace GeneXus.Application {
       }
 
       /// <summary>
-      /// The text of a GXM_ message, with {0} filled from args. An unknown id is returned as it is.
+      /// The text of a GXM_ message, with {0} filled from args.
       /// </summary>
       public string GetMessage( string id ,
                                 object[] args )
       {
-         if ( ! messages.ContainsKey(id) )
-         {
-            return id ;
-         }
          return String.Format(messages[id], args) ;
       }
 
