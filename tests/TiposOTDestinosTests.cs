@@ -197,6 +197,42 @@ namespace TiposOTDestinos.Tests {
          Assert.Equal(Environment.UserName, sdt.gxTpr_Otdestinosusuario);
          Assert.Equal(DateTime.Today, sdt.gxTpr_Otdestinosfecha);
       }
+
+      [Fact]
+      public void SetSDTWithOneHandsTheLoadedRowToTheOtherSdtWhoseChangesReloadFromSDTTakes( )
+      {
+         NewDestino("CL", 10, "Taller").Save();
+         tiposotdestinos_bc bc = Stored("CL", 10).getTransaction();
+         SdtTiposOTDestinos other = new SdtTiposOTDestinos(context);
+         bc.SetSDT(other, 1);
+         Assert.Equal("UPD", other.gxTpr_Mode);
+         Assert.Equal("Taller", other.gxTpr_Otdestinosdesc);
+         other.gxTpr_Otdestinosdesc = "Taller norte";
+         bc.ReloadFromSDT();
+         bc.Save();
+         Assert.Equal("SuccessfullyUpdated", bc.GetMessages().getItemValue(1));
+         Assert.Equal("Taller norte", Stored("CL", 10).gxTpr_Otdestinosdesc);
+         bc.SetMode("DLT");
+         Assert.Equal("DLT", other.gxTpr_Mode);
+      }
+
+      [Fact]
+      public void CleanupClosesTheConnectionsOnlyOfAComponentWithItsOwnContext( )
+      {
+         tiposotdestinos_bc own = new tiposotdestinos_bc();
+         own.webExecute();
+         own.SetSDT(NewDestino("CL", 11, "Taller"), 0);
+         own.Save();
+         Assert.Equal("SuccessfullyAdded", own.GetMessages().getItemValue(1));
+         own.cleanup();
+         own.LoadKey(new Object[] {"CL", (short)11});
+         Assert.Equal("PrimaryKeyNotFound", own.GetMessages().getItemValue(1));
+         NewDestino("CL", 12, "Bodega").Save();
+         tiposotdestinos_bc borrowed = new tiposotdestinos_bc(context);
+         borrowed.webExecute();
+         borrowed.cleanup();
+         Assert.True(Stored("CL", 12).Success());
+      }
    }
 
 }
