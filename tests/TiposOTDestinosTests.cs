@@ -66,10 +66,13 @@ namespace TiposOTDestinos.Tests {
          Assert.Equal(0, loaded.GetMessages().ItemCount);
          Assert.Equal("Taller", loaded.gxTpr_Otdestinosdesc);
          Assert.Equal((short)2, loaded.gxTpr_Otdestinoscar);
-         // The component's own Load() reads the key held in the SDT and reports only its own messages.
+         // The component's own Load() reads the key held in the SDT and reports only its own messages,
+         // leaving the caller's.
+         context.GX_msglist.addItem("Caller's message", "Caller", 0, "");
          sdt.getTransaction().Load();
          Assert.Equal("UPD", sdt.gxTpr_Mode);
          Assert.Equal(0, sdt.GetMessages().ItemCount);
+         Assert.Equal("Caller", context.GX_msglist.getItemValue(1));
          SdtTiposOTDestinos unknown = Stored("AR", 8);
          Assert.Equal("INS", unknown.gxTpr_Mode);
          Assert.Equal("PrimaryKeyNotFound", Code(unknown));
