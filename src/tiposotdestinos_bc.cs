@@ -967,14 +967,14 @@ namespace GeneXus.Programs {
          obj93.gxTpr_Otdestinoshora_Z = Z1114OTDestinosHora;
          obj93.gxTpr_Otdestinosestado_Z = Z992OTDestinosEstado;
          // Each null flag is converted from bool to a short, 0 for false and 1 for true.
-         obj93.gxTpr_Otdestinosid_N = (short)(Convert.ToInt16(n989OTDestinosID));
-         obj93.gxTpr_Otdestinosdesc_N = (short)(Convert.ToInt16(n990OTDestinosDesc));
-         obj93.gxTpr_Otdestinoscar_N = (short)(Convert.ToInt16(n991OTDestinosCar));
-         obj93.gxTpr_Otdestinosfechaproceso_N = (short)(Convert.ToInt16(n1111OTDestinosFechaProceso));
-         obj93.gxTpr_Otdestinosusuario_N = (short)(Convert.ToInt16(n1112OTDestinosUsuario));
-         obj93.gxTpr_Otdestinosfecha_N = (short)(Convert.ToInt16(n1113OTDestinosFecha));
-         obj93.gxTpr_Otdestinoshora_N = (short)(Convert.ToInt16(n1114OTDestinosHora));
-         obj93.gxTpr_Otdestinosestado_N = (short)(Convert.ToInt16(n992OTDestinosEstado));
+         obj93.gxTpr_Otdestinosid_N = Convert.ToInt16(n989OTDestinosID);
+         obj93.gxTpr_Otdestinosdesc_N = Convert.ToInt16(n990OTDestinosDesc);
+         obj93.gxTpr_Otdestinoscar_N = Convert.ToInt16(n991OTDestinosCar);
+         obj93.gxTpr_Otdestinosfechaproceso_N = Convert.ToInt16(n1111OTDestinosFechaProceso);
+         obj93.gxTpr_Otdestinosusuario_N = Convert.ToInt16(n1112OTDestinosUsuario);
+         obj93.gxTpr_Otdestinosfecha_N = Convert.ToInt16(n1113OTDestinosFecha);
+         obj93.gxTpr_Otdestinoshora_N = Convert.ToInt16(n1114OTDestinosHora);
+         obj93.gxTpr_Otdestinosestado_N = Convert.ToInt16(n992OTDestinosEstado);
          obj93.gxTpr_Mode = Gx_mode;
       }
 
@@ -1020,14 +1020,14 @@ namespace GeneXus.Programs {
          Z1114OTDestinosHora = obj93.gxTpr_Otdestinoshora_Z;
          Z992OTDestinosEstado = obj93.gxTpr_Otdestinosestado_Z;
          // Any non-zero _N value becomes true.
-         n989OTDestinosID = (bool)(Convert.ToBoolean(obj93.gxTpr_Otdestinosid_N));
-         n990OTDestinosDesc = (bool)(Convert.ToBoolean(obj93.gxTpr_Otdestinosdesc_N));
-         n991OTDestinosCar = (bool)(Convert.ToBoolean(obj93.gxTpr_Otdestinoscar_N));
-         n1111OTDestinosFechaProceso = (bool)(Convert.ToBoolean(obj93.gxTpr_Otdestinosfechaproceso_N));
-         n1112OTDestinosUsuario = (bool)(Convert.ToBoolean(obj93.gxTpr_Otdestinosusuario_N));
-         n1113OTDestinosFecha = (bool)(Convert.ToBoolean(obj93.gxTpr_Otdestinosfecha_N));
-         n1114OTDestinosHora = (bool)(Convert.ToBoolean(obj93.gxTpr_Otdestinoshora_N));
-         n992OTDestinosEstado = (bool)(Convert.ToBoolean(obj93.gxTpr_Otdestinosestado_N));
+         n989OTDestinosID = Convert.ToBoolean(obj93.gxTpr_Otdestinosid_N);
+         n990OTDestinosDesc = Convert.ToBoolean(obj93.gxTpr_Otdestinosdesc_N);
+         n991OTDestinosCar = Convert.ToBoolean(obj93.gxTpr_Otdestinoscar_N);
+         n1111OTDestinosFechaProceso = Convert.ToBoolean(obj93.gxTpr_Otdestinosfechaproceso_N);
+         n1112OTDestinosUsuario = Convert.ToBoolean(obj93.gxTpr_Otdestinosusuario_N);
+         n1113OTDestinosFecha = Convert.ToBoolean(obj93.gxTpr_Otdestinosfecha_N);
+         n1114OTDestinosHora = Convert.ToBoolean(obj93.gxTpr_Otdestinoshora_N);
+         n992OTDestinosEstado = Convert.ToBoolean(obj93.gxTpr_Otdestinosestado_N);
          Gx_mode = obj93.gxTpr_Mode;
       }
 
