@@ -318,8 +318,8 @@ namespace GeneXus.Programs {
             GX_msglist.addItem("Debe Ingresar Fecha si va a CarAdvisor", 1, "");
             AnyError = 1;
          }
-         // An empty process date passes this rule. A filled one must fall on or after 1753-01-1.
-         // For example, 1752-12-31 fails and 1753-01-1 passes. ResetTime drops the time part
+         // An empty process date passes this rule. A filled one must fall on or after 1753-01-01.
+         // For example, 1752-12-31 fails and 1753-01-01 passes. ResetTime drops the time part
          // before the comparison.
          if ( ! ( ( (DateTime.MinValue==A1111OTDestinosFechaProceso) ) || ( DateTimeUtil.ResetTime ( A1111OTDestinosFechaProceso ) >= DateTimeUtil.ResetTime ( context.localUtil.YMDToD( 1753, 1, 1) ) ) ) )
          {
